@@ -73,7 +73,7 @@ namespace Project02
             phonelist.Add(phone);
             timelist.Add(time);
             namelist.Add(name);
-            spisok.Text += "Адрес: " + address + "\n" + "Телефон: " + phone + "\n" + "Расписание: " + time + "\n" + "Имя человека/Название компании: " + name + "\n" + "-----------------------------";
+            spisok.Text += "Адрес: " + address + "\n" + "Телефон: " + phone + "\n" + "Расписание: " + time + "\n" + "Имя человека/Название компании: " + name + "\n" + "-----------------------------\n";
             addressline.Text = "";
             phoneline.Text = "";
             timeline.Text = "";
